@@ -1,0 +1,10 @@
+namespace AxCADViewLib {
+    public class ICADViewXEvents_OnKeyPressEvent {
+
+        public short key;
+
+        public ICADViewXEvents_OnKeyPressEvent(short key) {
+            this.key = key;
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace AxCADViewLib {
+    public delegate void ICADViewXEvents_OnKeyPressEventHandler(object sender, ICADViewXEvents_OnKeyPressEvent e);
+}

@@ -1,0 +1,3 @@
+namespace AxCADViewLib {
+    public delegate void ICADViewXEvents_OnMouseMoveEventHandler(object sender, ICADViewXEvents_OnMouseMoveEvent e);
+}

@@ -1,0 +1,3 @@
+namespace AxCADViewLib {
+    public delegate void ICADViewXEvents_OnProgressEventHandler(object sender, ICADViewXEvents_OnProgressEvent e);
+}

@@ -1,0 +1,3 @@
+namespace AxCADViewLib {
+    public delegate void ICADViewXEvents_OnToolButtonClickEventHandler(object sender, ICADViewXEvents_OnToolButtonClickEvent e);
+}

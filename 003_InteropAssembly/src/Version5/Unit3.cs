@@ -1,0 +1,295 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace CADViewLib
+{
+    [ComImport]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+    [ComSourceInterfaces("CADViewLib.ICADViewXEvents\0\0")]
+    [Guid("F5F6C0A5-0D6F-41F6-932C-BB1D4F3566D5")]
+    public class CADViewXClass : ICADViewX, CADViewX, ICADViewXEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(219)]
+        public virtual extern void DoToolButtonClick([In] TxToolButton ToolButton);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(222)]
+        public virtual extern void ShowAbout();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(223)]
+        public virtual extern void CheckUpdates();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(220)]
+        public virtual extern int ScaleImage([In] bool Abs, [In] double Coef, [In] int X, [In] int Y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(225)]
+        public virtual extern void LoadFile([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(217)]
+        public virtual extern void CloseFile();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(227)]
+        public virtual extern void SaveToFile([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(228)]
+        public virtual extern void SaveToFileEx([In] [MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Confirm, [In] bool ShowSizeDialog);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(232)]
+        public virtual extern void PrevScale();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(233)]
+        public virtual extern void Print();
+
+        [DispId(241)]
+        public virtual extern stdole.StdFont Font
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(243)]
+        public virtual extern void Popup([In] int X, [In] int Y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(244)]
+        public virtual extern void ShowLayersDialog();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(230)]
+        public virtual extern void ExportToMetafile([In] [MarshalAs(UnmanagedType.BStr)] string FileName, [In] int AWidth, [In] int AHeight);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(240)]
+        public virtual extern tagFPoint CADCoords([In] int X, [In] int Y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(254)]
+        public virtual extern bool IsVectGraphic();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(256)]
+        public virtual extern void SaveToIni([In] [MarshalAs(UnmanagedType.BStr)] string IniFileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(257)]
+        public virtual extern void LoadFromIni([In] [MarshalAs(UnmanagedType.BStr)] string IniFileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(245)]
+        public virtual extern void PictureRepaint();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(246)]
+        public virtual extern TxRectLong PictureRect();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(247)]
+        public virtual extern bool Empty();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(255)]
+        public virtual extern bool HasPrevScale();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(259)]
+        public virtual extern TxPoint Center();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(260)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(261)]
+        public virtual extern void RefreshAfterPictureAssign();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(262)]
+        public virtual extern void SetBounds([In] int ALeft, [In] int ATop, [In] int AWidth, [In] int AHeight);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(239)]
+        public virtual extern void RefreshAfterRotate();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(226)]
+        public virtual extern void ImageFocused();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(253)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern DXFImage DXFImage();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(269)]
+        public virtual extern void PrintImage();
+    }
+
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("973604F0-D907-4656-BD20-B05E7F6C206C")]
+    public class ConverterClass : IConverter, Converter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(202)]
+        public virtual extern int Count();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(205)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Layer get_Layers([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(207)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Layer LayerByName([In] [MarshalAs(UnmanagedType.BStr)] string AName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(208)]
+        public virtual extern void GetLayerNames([In] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] bool DoClear, [In] bool IncludeUnused);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(203)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Layout get_Layouts([In] int Index);
+    }
+
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("7CAB0AE1-6DD2-4369-85E0-D84A99F1EAA7")]
+    public class DWGImageClass : IDWGImage, DWGImage
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201)]
+        public virtual extern double AbsHeight();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(202)]
+        public virtual extern double AbsWidth();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(204)]
+        public virtual extern void AddScaledDXF([In] [MarshalAs(UnmanagedType.Interface)] DXFImage ACADFile, [In] [MarshalAs(UnmanagedType.BStr)] string AName, [In] tagFPoint APos, [In] tagFPoint AScale, [In] float Rotation);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(205)]
+        public virtual extern void AssignImage([In] [MarshalAs(UnmanagedType.Interface)] DXFImage Source);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(206)]
+        public virtual extern void ExportToMetafile([In] [MarshalAs(UnmanagedType.BStr)] string FileName, [In] int AWidth, [In] int AHeight);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(207)]
+        public virtual extern void GetExtents();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(208)]
+        public virtual extern tagFPoint GetCADCoords([In] double AXScaled, [In] double AYScaled);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(209)]
+        public virtual extern TxPoint GetPoint([In] tagFPoint P);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(210)]
+        public virtual extern tagFPoint GetRealImagePoint([In] tagFPoint P);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(211)]
+        public virtual extern int HeadVarAsInteger([In] [MarshalAs(UnmanagedType.BStr)] string AName, [In] int ACode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(212)]
+        public virtual extern double HeadVarAsFloat([In] [MarshalAs(UnmanagedType.BStr)] string AName, [In] int ACode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(213)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string HeadVarAsstring([In] [MarshalAs(UnmanagedType.BStr)] string AName, [In] int ACode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(214)]
+        public virtual extern void LoadFromClipboardFormat([In] ushort Fmt, [In] [ComAliasName("stdole.OLE_HANDLE")] int Data, [In] [ComAliasName("stdole.OLE_HANDLE")] int Pal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(215)]
+        public virtual extern void LoadFromFile([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(216)]
+        public virtual extern void LoadFromStream([In] [ComAliasName("stdole.OLE_HANDLE")] int hStream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(217)]
+        public virtual extern void ResetDrawingBox();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(218)]
+        public virtual extern void Rotate([In] TxAxes Axis, [In] double Angle);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(219)]
+        public virtual extern void RotDefault();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(220)]
+        public virtual extern void RotToView([In] TxDXFViewDirection A3DView);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(221)]
+        public virtual extern void SaveToClipboardFormat([In] ref ushort Fmt, [In] [ComAliasName("stdole.OLE_HANDLE")] ref int Data, [In] [ComAliasName("stdole.OLE_HANDLE")] ref int Pal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(222)]
+        public virtual extern void SaveToFile([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(223)]
+        public virtual extern void SaveToStream([In] [ComAliasName("stdole.OLE_HANDLE")] int Stream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(224)]
+        public virtual extern void SetExtentsParameters([In] tagFRectLong ARect, [In] bool AIs3DExtents);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(226)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Block get_Blocks([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(258)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Converter Converter();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(230)]
+        public virtual extern void FreeImage();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(261)]
+        public virtual extern void CreateImage();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(262)]
+        public virtual extern void LoadPreviewFromFile([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+    }
+}
