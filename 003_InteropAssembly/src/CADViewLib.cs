@@ -7,6 +7,135 @@ namespace CADViewLib
     [Guid("5C7017D9-E9B2-435B-AB28-BD44C2332CF3")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICADViewX {
+        [DispId(201)]
+        bool Visible { get; set; }
+
+        [DispId(202)]
+        bool AutoScroll { get; set; }
+
+        [DispId(203)]
+        bool AutoSize { get; set; }
+
+        [DispId(204)]
+        TxActiveFormBorderStyle AxBorderStyle { get; set; }
+
+        [DispId(-518)]
+        string Caption { get; set; }
+
+        [DispId(-501)]
+        uint Color { get; set; }
+
+        [DispId(205)]
+        bool KeyPreview { get; set; }
+
+        [DispId(206)]
+        int PixelsPerInch { get; set; }
+
+        [DispId(207)]
+        TxPrintScale PrintScale { get; set; }
+
+        [DispId(208)]
+        bool Scaled { get; set; }
+
+        [DispId(209)]
+        bool Active { get; }
+
+        [DispId(210)]
+        bool DropTarget { get; set; }
+
+        [DispId(212)]
+        bool ScreenSnap { get; set; }
+
+        [DispId(213)]
+        int SnapBuffer { get; set; }
+
+        [DispId(214)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(215)]
+        bool AlignDisabled { get; }
+
+        [DispId(216)]
+        int VisibleDockClientCount { get; }
+
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(221)]
+        bool ToolBarVisible { get; set; }
+
+        [DispId(224)]
+        int LayoutIndex { get; set; }
+
+        [DispId(218)]
+        bool LayoutsBarVisible { get; set; }
+
+        [DispId(229)]
+        bool SelfPopupMenu { get; set; }
+
+        [DispId(231)]
+        bool IsWithoutBorder { get; set; }
+
+        [DispId(234)]
+        int ImageWidth { get; }
+
+        [DispId(235)]
+        int ImageHeight { get; }
+
+        [DispId(236)]
+        double mmWidth { get; }
+
+        [DispId(237)]
+        double mmHeight { get; }
+
+        [DispId(238)]
+        bool Millimetres { get; set; }
+
+        [DispId(248)]
+        bool UseSHXFonts { get; set; }
+
+        [DispId(249)]
+        bool SearchSHXPaths { get; set; }
+
+        [DispId(250)]
+        string DefaultSHXPath { get; set; }
+
+        [DispId(251)]
+        string DefaultSHXFont { get; set; }
+
+        [DispId(252)]
+        string SHXSearchPaths { get; set; }
+
+        [DispId(258)]
+        int BackGroundColor { get; set; }
+
+        [DispId(263)]
+        tagFRectLong ProgressRect { get; }
+
+        [DispId(242)]
+        string FileName { get; set; }
+
+        [DispId(264)]
+        TxDXFDrawMode DrawMode { get; set; }
+
+        [DispId(265)]
+        uint DefaultColor { get; set; }
+
+        [DispId(211)]
+        int LayoutsCount { get; }
+
+        [DispId(267)]
+        int PrinterIndex { get; set; }
+
+        [DispId(268)]
+        int PrintersCount { get; }
+
+        [DispId(270)]
+        int PaperOrientation { get; set; }
+
+        [DispId(271)]
+        int BorderWidth { get; set; }
+
         [DispId(219)]
         void DoToolButtonClick([In] TxToolButton ToolButton);
 
@@ -41,14 +170,10 @@ namespace CADViewLib
         void Print();
 
         [DispId(241)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        stdole.StdFont get_Font();
+        stdole.StdFont Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(241)]
         void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont Value);
-
-        [DispId(241)]
-        void set_Font([In, MarshalAs(UnmanagedType.Interface)] ref stdole.StdFont Value);
 
         [DispId(243)]
         void Popup([In] int X, [In] int Y);
@@ -115,6 +240,13 @@ namespace CADViewLib
 
         [DispId(269)]
         void PrintImage();
+
+        [DispId(266)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Printer([In] int Index);
+
+        [DispId(266)]
+        void set_Printer([In] int Index, [In, MarshalAs(UnmanagedType.BStr)] string Value);
     }
 
     [ComImport]
@@ -209,44 +341,62 @@ namespace CADViewLib
         void OnAfterLoad();
     }
 
+    [ComImport]
+    [Guid("5C7017D9-E9B2-435B-AB28-BD44C2332CF3")]
+    [CoClass(typeof(CADViewXClass))]
+    public interface CADViewX : ICADViewX, ICADViewXEvents_Event {
+    }
+
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface ICADViewXEvents_Event {
+        event ICADViewXEvents_OnActivateEventHandler OnActivate;
+        event ICADViewXEvents_OnAfterLoadEventHandler OnAfterLoad;
+        event ICADViewXEvents_OnBeforeLoadEventHandler OnBeforeLoad;
+        event ICADViewXEvents_OnClickEventHandler OnClick;
+        event ICADViewXEvents_OnCreateEventHandler OnCreate;
+        event ICADViewXEvents_OnDblClickEventHandler OnDblClick;
+        event ICADViewXEvents_OnDeactivateEventHandler OnDeactivate;
+        event ICADViewXEvents_OnDestroyEventHandler OnDestroy;
+        event ICADViewXEvents_OnKeyPressEventHandler OnKeyPress;
+        event ICADViewXEvents_OnMouseDownEventHandler OnMouseDown;
+        event ICADViewXEvents_OnMouseMoveEventHandler OnMouseMove;
+        event ICADViewXEvents_OnMouseUpEventHandler OnMouseUp;
+        event ICADViewXEvents_OnMouseWheelDownEventHandler OnMouseWheelDown;
+        event ICADViewXEvents_OnMouseWheelUpEventHandler OnMouseWheelUp;
+        event ICADViewXEvents_OnPaintEventHandler OnPaint;
+        event ICADViewXEvents_OnProgressEventHandler OnProgress;
+        event ICADViewXEvents_OnToolButtonClickEventHandler OnToolButtonClick;
+    }
+
+    [ComVisible(false)]
     public delegate void ICADViewXEvents_OnActivateEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnAfterLoadEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnBeforeLoadEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnCreateEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnDblClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnDeactivateEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnDestroyEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnKeyPressEventHandler([In, Out] ref short Key);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnMouseDownEventHandler(
         [In] TxMouseButton Button,
         [In] int Shift,
@@ -254,14 +404,12 @@ namespace CADViewLib
         [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnMouseMoveEventHandler(
         [In] int Shift,
         [In] int X,
         [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnMouseUpEventHandler(
         [In] TxMouseButton Button,
         [In] int Shift,
@@ -269,7 +417,6 @@ namespace CADViewLib
         [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnMouseWheelDownEventHandler(
         [In] int Shift,
         [In] int X,
@@ -277,7 +424,6 @@ namespace CADViewLib
         [In] ref bool Handled);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnMouseWheelUpEventHandler(
         [In] int Shift,
         [In] int X,
@@ -285,11 +431,9 @@ namespace CADViewLib
         [In] ref bool Handled);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnPaintEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnProgressEventHandler(
         [In] TxProgressStage State,
         [In] byte PercentDone,
@@ -297,7 +441,6 @@ namespace CADViewLib
         [In, MarshalAs(UnmanagedType.BStr)] string Msg);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ICADViewXEvents_OnToolButtonClickEventHandler(
         [In] TxToolButton ToolButton);
 
@@ -325,5 +468,11 @@ namespace CADViewLib
         [DispId(203)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Layout get_Layouts([In] int Index);
+    }
+
+    [ComImport]
+    [Guid("5C3D8ED9-ED50-4367-836B-25FE44A8A1F1")]
+    [CoClass(typeof(ConverterClass))]
+    public interface Converter : IConverter {
     }
 }

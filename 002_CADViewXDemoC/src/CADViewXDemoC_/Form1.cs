@@ -484,7 +484,7 @@ namespace CADViewXDemoC_NET
 
 		private void miSaveAs_Click(object sender, System.EventArgs e)
 		{
-			CADViewX1.DoToolButtonClick(TxToolButton.tbSaveAs);
+			CADViewX1.DoToolButtonClick(TxToolButton.tbSave);
 		}
 
 		private void miPrint_Click(object sender, System.EventArgs e)
@@ -494,7 +494,7 @@ namespace CADViewXDemoC_NET
 
 		private void miPrintPreview_Click(object sender, System.EventArgs e)
 		{
-			CADViewX1.DoToolButtonClick(TxToolButton.tbPrintPrev);
+			CADViewX1.DoToolButtonClick(TxToolButton.tbPrintPreview);
 		}
 
 		private void miZoomIn_Click(object sender, System.EventArgs e)
@@ -518,7 +518,7 @@ namespace CADViewXDemoC_NET
 
 		private void miFitWindow_Click(object sender, System.EventArgs e)
 		{
-			CADViewX1.DoToolButtonClick(TxToolButton.tbToScreen);
+			CADViewX1.DoToolButtonClick(TxToolButton.tbFitToWindow);
 		}
 
 		private void miWithoutBorder_Click(object sender, System.EventArgs e)
@@ -528,13 +528,13 @@ namespace CADViewXDemoC_NET
 
 		private void miRot90_Click(object sender, System.EventArgs e)
 		{
-			CADViewX1.DXFImage().Rotate(TxAxes.ax_oz, 90);
+			CADViewX1.DXFImage().Rotate(TxAxes.axisZ, 90);
 			CADViewX1.RefreshAfterRotate();
 		}
 
 		private void miRot_90_Click(object sender, System.EventArgs e)
 		{
-			CADViewX1.DXFImage().Rotate(TxAxes.ax_oz, -90);
+			CADViewX1.DXFImage().Rotate(TxAxes.axisZ, -90);
 			CADViewX1.RefreshAfterRotate();
 		}
 

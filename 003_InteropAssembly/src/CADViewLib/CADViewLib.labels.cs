@@ -292,6 +292,39 @@ namespace CADViewLib
         [System.Runtime.InteropServices.DispIdAttribute(261)]
         void CreateImage();
     }
+
+    [System.Runtime.InteropServices.GuidAttribute("6E3FE03F-3512-4C4E-90F0-FC3A579E18FC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CADViewLib.EntityClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface Entity : CADViewLib.IEntity
+    {
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("E5FD69A2-2C2E-4E65-91D3-AF93ACAC3028")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CADViewLib.DXFImageClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface DXFImage : CADViewLib.IDXFImage
+    {
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("86D56466-DD10-48A9-9D3F-D6C09FC4D5FC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CADViewLib.DWGImageClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface DWGImage : CADViewLib.IDWGImage
+    {
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("E1C9F3D4-BF5D-4A10-AC91-F5B984871DB6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CADViewLib.HPGLImageClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface HPGLImage : CADViewLib.IHPGLImage
+    {
+    }
+
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface Block
+    {
+    }
 }
 
 #pragma warning restore 1591

@@ -35,7 +35,28 @@ namespace CADViewLib
         void OnIterare([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Entity Entity);
     }
 
+    [System.Runtime.InteropServices.GuidAttribute("764B4B7D-8D29-4063-8E8A-1DD85A79D59E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CADViewLib.LayerClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface Layer : ILayer
+    {
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("C867C2DD-17A0-40DE-A853-CD06649238AF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CADViewLib.LayoutClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface Layout : ILayout, ILayoutEvents_Event
+    {
+    }
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface ILayoutEvents_Event
+    {
+
+        event ILayoutEvents_OnIterareEventHandler OnIterare;
+    }
+
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void ILayoutEvents_OnIterareEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Entity Entity);
 
