@@ -405,20 +405,18 @@ namespace CADViewXStandIn
 
 		private DialogResult ShowDialogBox(string text, Control content)
 		{
-			using (Form dialog = new Form())
-			{
-				Button ok = new Button();
-				ok.Text = "OK";
-				ok.DialogResult = DialogResult.OK;
-				ok.Dock = DockStyle.Bottom;
-				content.Dock = DockStyle.Fill;
-				dialog.Text = text;
-				dialog.StartPosition = FormStartPosition.CenterParent;
-				dialog.Controls.Add(content);
-				dialog.Controls.Add(ok);
-				dialog.AcceptButton = ok;
-				return dialog.ShowDialog(this);
-			}
+			Form dialog = new Form();
+			Button ok = new Button();
+			ok.Text = "OK";
+			ok.DialogResult = DialogResult.OK;
+			ok.Dock = DockStyle.Bottom;
+			content.Dock = DockStyle.Fill;
+			dialog.Text = text;
+			dialog.StartPosition = FormStartPosition.CenterParent;
+			dialog.Controls.Add(content);
+			dialog.Controls.Add(ok);
+			dialog.AcceptButton = ok;
+			return dialog.ShowDialog(this);
 		}
 
 		private bool Setting(string name)
