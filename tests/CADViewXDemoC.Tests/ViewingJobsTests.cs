@@ -154,6 +154,16 @@ namespace CADViewXDemoC.Tests
 		}
 
 		[Fact]
+		public void ExitClosesTheWindow()
+		{
+			using (DemoWindow window = new DemoWindow())
+			{
+				window.Click("miExit");
+				Assert.Empty(Application.OpenForms);
+			}
+		}
+
+		[Fact]
 		public void CloseDropsThePicture()
 		{
 			using (DemoWindow window = new DemoWindow())
