@@ -22,11 +22,15 @@ namespace CADViewXStandIn
 		private const double Border = 0.05;
 		// the settings that the options dialog shows and SaveToIni / LoadFromIni write and read
 		private static readonly string[] Settings = { "ToolBarVisible", "LayoutsBarVisible", "IsWithoutBorder", "Millimetres" };
+		// the buttons of the toolbar: the tool buttons that DoToolButtonClick does
+		private static readonly TxToolButton[] ToolButtons = { TxToolButton.tbSave, TxToolButton.tbFitToWindow, TxToolButton.tbPrintPreview, TxToolButton.tbOptions };
+		private static readonly string[] ToolButtonTexts = { "Save", "Fit to window", "Print preview", "Options" };
 
 		private DXFPicture picture = new DXFPicture();
 		private double scale = 1, fitScale = 1, offsetX, offsetY;
 		private double[] prevView;
-		private bool isWithoutBorder;
+		private bool isWithoutBorder, toolBarVisible, layoutsBarVisible;
+		private ToolStrip toolBar = new ToolStrip(), layoutsBar = new ToolStrip();
 		private stdole.StdFont font;
 
 		public CADViewXControl()
@@ -35,6 +39,18 @@ namespace CADViewXStandIn
 			Millimetres = true;
 			Paint += new PaintEventHandler(CADViewXControl_Paint);
 			MouseMove += new MouseEventHandler(CADViewXControl_MouseMove);
+			for (int i = 0; i < ToolButtons.Length; i++)
+			{
+				ToolStripButton button = new ToolStripButton(ToolButtonTexts[i]);
+				button.Tag = ToolButtons[i];
+				button.Click += new EventHandler(ToolButton_Click);
+				toolBar.Items.Add(button);
+			}
+			toolBar.Visible = false;
+			layoutsBar.Dock = DockStyle.Bottom;
+			layoutsBar.Visible = false;
+			Controls.Add(toolBar);
+			Controls.Add(layoutsBar);
 		}
 
 		public event ICADViewXEvents_OnActivateEventHandler OnActivate;
@@ -66,9 +82,7 @@ namespace CADViewXStandIn
 		public bool DropTarget { get; set; }
 		public bool ScreenSnap { get; set; }
 		public int SnapBuffer { get; set; }
-		public bool ToolBarVisible { get; set; }
 		public int LayoutIndex { get; set; }
-		public bool LayoutsBarVisible { get; set; }
 		public bool SelfPopupMenu { get; set; }
 		public bool Millimetres { get; set; }
 		public bool UseSHXFonts { get; set; }
@@ -89,8 +103,8 @@ namespace CADViewXStandIn
 		public int VisibleDockClientCount { get { return 0; } }
 		public int ImageWidth { get { return (int)Math.Round(picture.AbsWidth() * scale); } }
 		public int ImageHeight { get { return (int)Math.Round(picture.AbsHeight() * scale); } }
-		public double mmWidth { get { return picture.AbsWidth(); } }
-		public double mmHeight { get { return picture.AbsHeight(); } }
+		public double mmWidth { get { return Millimetres ? picture.AbsWidth() : picture.AbsWidth() / 25.4; } }
+		public double mmHeight { get { return Millimetres ? picture.AbsHeight() : picture.AbsHeight() / 25.4; } }
 		public tagFRectLong ProgressRect { get { return new tagFRectLong(); } }
 		public int LayoutsCount { get { return IsVectGraphic() ? 1 : 0; } }
 		public int PrintersCount { get { return PrinterSettings.InstalledPrinters.Count; } }
@@ -110,6 +124,28 @@ namespace CADViewXStandIn
 		public void let_Font(stdole.StdFont Value)
 		{
 			font = Value;
+		}
+
+		// the viewer's toolbar along its top, shown while true
+		public bool ToolBarVisible
+		{
+			get { return toolBarVisible; }
+			set
+			{
+				toolBarVisible = value;
+				toolBar.Visible = value;
+			}
+		}
+
+		// the layouts toolbar along the viewer's bottom, a button for each layout, shown while true
+		public bool LayoutsBarVisible
+		{
+			get { return layoutsBarVisible; }
+			set
+			{
+				layoutsBarVisible = value;
+				layoutsBar.Visible = value;
+			}
 		}
 
 		public bool IsWithoutBorder
@@ -133,6 +169,7 @@ namespace CADViewXStandIn
 			Fit();
 			prevView = null;
 			this.FileName = FileName;
+			FillLayoutsBar();
 			Invalidate();
 			if (OnAfterLoad != null)
 				OnAfterLoad();
@@ -143,6 +180,7 @@ namespace CADViewXStandIn
 			picture = new DXFPicture();
 			prevView = null;
 			FileName = "";
+			FillLayoutsBar();
 			Invalidate();
 		}
 
@@ -364,9 +402,11 @@ namespace CADViewXStandIn
 			Invalidate();
 		}
 
+		// Fits the picture into the part of the window that the shown toolbars leave free.
 		private void Fit()
 		{
-			double[] view = FitView(ClientRectangle);
+			int top = ToolBarVisible ? toolBar.Height : 0, bottom = ClientSize.Height - (LayoutsBarVisible ? layoutsBar.Height : 0);
+			double[] view = FitView(Rectangle.FromLTRB(0, top, ClientSize.Width, bottom));
 			scale = fitScale = view[0];
 			offsetX = view[1];
 			offsetY = view[2];
@@ -427,6 +467,22 @@ namespace CADViewXStandIn
 		private void SetSetting(string name, bool value)
 		{
 			GetType().GetProperty(name).SetValue(this, value, null);
+		}
+
+		// The stand-in reads only the model space, so a drawing has the one layout Model.
+		private void FillLayoutsBar()
+		{
+			layoutsBar.Items.Clear();
+			if (LayoutsCount > 0)
+				layoutsBar.Items.Add("Model");
+		}
+
+		private void ToolButton_Click(object sender, EventArgs e)
+		{
+			TxToolButton toolButton = (TxToolButton)((ToolStripItem)sender).Tag;
+			DoToolButtonClick(toolButton);
+			if (OnToolButtonClick != null)
+				OnToolButtonClick(toolButton);
 		}
 
 		private void RaiseProgress(TxProgressStage State, byte PercentDone, bool RedrawNow, string Msg)

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using CADViewLib;
 using Xunit;
 
 namespace CADViewXDemoC.Tests
@@ -48,18 +49,42 @@ namespace CADViewXDemoC.Tests
 		}
 
 		[Fact]
-		public void ShowToolbarsToggleTheSettingAndTheCheck()
+		public void ShowToolbarsShowAndHideTheStripsAndTheToolbarDoesItsJobs()
 		{
 			using (DemoWindow window = new DemoWindow())
 			{
+				ToolStrip toolBar = All(window.Viewer).OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Top);
+				ToolStrip layoutsBar = All(window.Viewer).OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom);
+				Assert.False(toolBar.Visible);
+				Assert.False(layoutsBar.Visible);
 				window.Click("miShToolBar");
 				Assert.True(window.Viewer.ToolBarVisible);
+				Assert.True(toolBar.Visible);
 				Assert.True(window.Get<MenuItem>("miShToolBar").Checked);
+				window.Click("miShLayoutsBar");
+				Assert.True(layoutsBar.Visible);
+				Assert.True(window.Get<MenuItem>("miShLayoutsBar").Checked);
+				Assert.Empty(layoutsBar.Items);
+
+				window.Viewer.LoadFile(DemoWindow.HouseDxf());
+				Assert.Equal(new[] { "Model" }, layoutsBar.Items.Cast<ToolStripItem>().Select(i => i.Text));
+				TxRectLong fitted = window.Viewer.PictureRect();
+				Assert.InRange(fitted.Top, toolBar.Bottom, layoutsBar.Top);
+				Assert.InRange(fitted.Bottom, toolBar.Bottom, layoutsBar.Top);
+				window.Click("miZoomIn");
+				List<TxToolButton> clicked = new List<TxToolButton>();
+				window.Viewer.OnToolButtonClick += (sender, e) => clicked.Add(e.toolButton);
+				toolBar.Items.Cast<ToolStripItem>().Single(i => i.Text == "Fit to window").PerformClick();
+				Assert.Equal(fitted, window.Viewer.PictureRect());
+				Assert.Equal(TxToolButton.tbFitToWindow, Assert.Single(clicked));
+
+				window.Click("miClose");
+				Assert.Empty(layoutsBar.Items);
 				window.Click("miShToolBar");
+				Assert.False(toolBar.Visible);
 				Assert.False(window.Get<MenuItem>("miShToolBar").Checked);
 				window.Click("miShLayoutsBar");
-				Assert.True(window.Viewer.LayoutsBarVisible);
-				Assert.True(window.Get<MenuItem>("miShLayoutsBar").Checked);
+				Assert.False(layoutsBar.Visible);
 			}
 		}
 
@@ -76,6 +101,8 @@ namespace CADViewXDemoC.Tests
 				});
 				Assert.True(window.Viewer.IsWithoutBorder);
 				Assert.False(window.Viewer.Millimetres);
+				window.Viewer.LoadFile(DemoWindow.HouseDxf());
+				Assert.Contains("   Size in inches: 3.93700787401575 X 1.96850393700787   ", window.Get<StatusBar>("statusBar").Text);
 				window.ClickWithDialog("miShOptions", dialog => All(dialog).OfType<CheckBox>().Single(c => c.Text == "ToolBarVisible").Checked = true);
 				Assert.False(window.Viewer.ToolBarVisible);
 			}
