@@ -292,7 +292,7 @@ namespace CADViewLib
             [In] int Shift,
             [In] int X,
             [In] int Y,
-            [In] ref bool Handled);
+            [In, Out] ref bool Handled);
 
         [PreserveSig]
         [DispId(210)]
@@ -300,7 +300,7 @@ namespace CADViewLib
             [In] int Shift,
             [In] int X,
             [In] int Y,
-            [In] ref bool Handled);
+            [In, Out] ref bool Handled);
 
         [PreserveSig]
         [DispId(211)]
@@ -421,14 +421,14 @@ namespace CADViewLib
         [In] int Shift,
         [In] int X,
         [In] int Y,
-        [In] ref bool Handled);
+        [In, Out] ref bool Handled);
 
     [ComVisible(false)]
     public delegate void ICADViewXEvents_OnMouseWheelUpEventHandler(
         [In] int Shift,
         [In] int X,
         [In] int Y,
-        [In] ref bool Handled);
+        [In, Out] ref bool Handled);
 
     [ComVisible(false)]
     public delegate void ICADViewXEvents_OnPaintEventHandler();
@@ -461,7 +461,7 @@ namespace CADViewLib
 
         [DispId(208)]
         void GetLayerNames(
-            [In, MarshalAs(UnmanagedType.BStr)] ref string S,
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string S,
             [In] bool DoClear,
             [In] bool IncludeUnused);
 

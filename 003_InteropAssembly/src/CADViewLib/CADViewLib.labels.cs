@@ -321,7 +321,10 @@ namespace CADViewLib
     {
     }
 
+    // The type library's own IID of Block is not among these files: IDispatch's IID lets a block object cast.
+    [System.Runtime.InteropServices.GuidAttribute("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.ComImport()]
     public interface Block
     {
     }

@@ -577,7 +577,7 @@ namespace CADViewLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(208)]
-        public virtual extern void GetLayerNames([In] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] bool DoClear, [In] bool IncludeUnused);
+        public virtual extern void GetLayerNames([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] bool DoClear, [In] bool IncludeUnused);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(203)]
