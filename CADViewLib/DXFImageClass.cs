@@ -7,7 +7,7 @@ namespace CADViewLib
 {
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("4EFEA6C6-6AB8-4AEF-B30B-E0B24ABEC78E")]
 	public class DXFImageClass : IDXFImage, DXFImage
 	{

@@ -7,7 +7,7 @@ namespace CADViewLib
 {
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("904A492A-28B8-4F10-91A9-074FDCB0E2D3")]
 	public class EntityClass : IEntity, Entity
 	{

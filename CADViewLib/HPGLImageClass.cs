@@ -8,7 +8,7 @@ namespace CADViewLib
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("6C8CABDD-C63B-408B-B2B0-4C60E3BA1C70")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class HPGLImageClass : IHPGLImage, HPGLImage
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

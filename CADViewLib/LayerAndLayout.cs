@@ -1,7 +1,7 @@
 namespace CADViewLib
 {
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("764B4B7D-8D29-4063-8E8A-1DD85A79D59E")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILayer
@@ -12,7 +12,7 @@ namespace CADViewLib
         int Count();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("C867C2DD-17A0-40DE-A853-CD06649238AF")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILayout
@@ -23,7 +23,7 @@ namespace CADViewLib
         void Iterate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Converter AConverter);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("36984FF9-E2B3-4BD0-BE30-AA00DFA22252")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
@@ -49,7 +49,7 @@ namespace CADViewLib
     {
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(16))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public interface ILayoutEvents_Event
     {
@@ -60,7 +60,7 @@ namespace CADViewLib
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void ILayoutEvents_OnIterareEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Entity Entity);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("5A8D2C75-1B24-46E9-9E85-29BB1ED8E98E")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
@@ -71,7 +71,7 @@ namespace CADViewLib
         public virtual extern int Count();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("E68587DD-AF84-42C0-8C4F-469536928780")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CADViewLib.ILayoutEvents\0\0")]

@@ -572,7 +572,7 @@ namespace CADViewXDemoC_NET
 
 		private void CADViewX1_OnProgress(object sender, AxCADViewLib.ICADViewXEvents_OnProgressEvent e)
 		{
-			progressBar.Value = (int)e.percentDone;
+			progressBar.Value = e.percentDone;
 		}
 
 		private void CADViewX1_OnBeforeLoad(object sender, System.EventArgs e)
